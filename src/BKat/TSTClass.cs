@@ -1,0 +1,9 @@
+namespace Zalbezo.Shared.BKat
+{
+    /// <summary>
+    /// Empty internal type with no members.
+    /// </summary>
+    internal class TSTClass
+    {
+    }
+}
