@@ -87,7 +87,7 @@ namespace Zalbezo.Shared
         /// </summary>
         public ONrm onrm { get { return (ONrm)Get(11, 3); } set { Set(11, 3, (int)value); } }
 
-        public bool oEgNT { get { return (Get(12, 1) > 0); } set { Set(12, 1, value ? 1 : 0); } }
+        public bool oEgNT { get { return (Get(14, 1) > 0); } set { Set(14, 1, value ? 1 : 0); } }
     }
     /// <summary>
     /// BF Calendar option

@@ -40,6 +40,21 @@ namespace Zalbezo.Shared.Tests
         }
 
         [Fact]
+        public void OnrmAndOEgNTKeepTheirOwnBits()
+        {
+            var s = new BFCSOpt(0x86);
+            s.ucac = true;
+            s.onrm = BFCSOpt.ONrm.FLL;
+            Assert.False(s.oEgNT);
+            s.oEgNT = true;
+            Assert.Equal(BFCSOpt.ONrm.FLL, s.onrm);
+            s.onrm = BFCSOpt.ONrm.ISA;
+            s.oEgNT = false;
+            Assert.Equal(BFCSOpt.ONrm.ISA, s.onrm);
+            Assert.True(s.ucac);
+        }
+
+        [Fact]
         public void SetKeepsBitsOutsideItsFieldAndReturnsTheField()
         {
             var c = new BFCAOpt(0xFFF);
