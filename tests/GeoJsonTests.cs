@@ -41,8 +41,8 @@ namespace Zalbezo.Shared.Tests
             Assert.Null(g.features[1].geometry!.crs);
             Assert.Equal("Wiese", g.features[1].properties!.fnm);
 
-            var again = JsonSerializer.Serialize(JsonSerializer.Deserialize<FlaeGCl>(JsonSerializer.Serialize(g)));
-            Assert.Equal(JsonSerializer.Serialize(g), again);
+            var w = JsonSerializer.Serialize(g);
+            Assert.Equal(w, JsonSerializer.Serialize(JsonSerializer.Deserialize<FlaeGCl>(w)));
         }
 
         [Fact]
