@@ -140,7 +140,7 @@ namespace Zalbezo.Shared
         /// <summary>
         /// update based on sorte id
         /// </summary>
-        Task<IList<BFCtv>> UpdCstCtvs();
+        Task<IList<BFCtv>> UpdCstCtvs(IList<BFCtv> l);
         #endregion
 
         #region Objektsuche
