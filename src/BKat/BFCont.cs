@@ -38,7 +38,7 @@ namespace Zalbezo.Shared.BKat
         /// Name des Kontaktes
         /// </summary>
         [StringLength(64, ErrorMessage = "Wert für Eigenschaft zu lang!")]
-        [RegularExpression("^((?!^Name$)[a-zA-Z0-9Ä-ü !'+-_&.])+$", ErrorMessage = "Unzulässige Eingabe")]
+        [RegularExpression("^((?!^Name$)[a-zA-Z0-9Ä-ü !'+\\-_&.])+$", ErrorMessage = "Unzulässige Eingabe")]
         public string? Name { get; set; }
         /// <summary>
         /// Vorname des Kontaktes
