@@ -18,8 +18,7 @@ namespace Zalbezo.Shared
         /// </summary>
         protected long Get(int sp, int l)
         {
-            long a = mri >> sp ^ (mri >> (sp + l) << l);
-            return a;
+            return mri >> sp ^ (mri >> (sp + l) << l);
         }
         /// <summary>
         /// Writes vl into the l bits starting at bit p, keeps the bits below p and above p + l, and
